@@ -1,0 +1,11 @@
+using OdinOnDemand;
+using Xunit;
+
+public class CartPlayerTests
+{
+    [Fact]
+    public void NewCartPlayerIsAMediaPlayer()
+    {
+        Assert.IsAssignableFrom<MediaPlayer>(new CartPlayer());
+    }
+}
